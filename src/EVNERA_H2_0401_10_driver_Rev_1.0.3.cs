@@ -1,4 +1,5 @@
 using Crestron.SimplSharp;
+using Crestron.Logos.SplusLibrary;
 using Crestron.Logos.SplusObjects;
 
 namespace UserModule_VALSAZO
