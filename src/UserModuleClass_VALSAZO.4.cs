@@ -37,9 +37,9 @@ namespace UserModule_VALSAZO
                 SplusExecutionContext __context__ = SplusThreadStartCode( __SignalEventArg__ );
 
                 __context__.SourceCodeLine = 1029;
-                // Only fills CMDTOSEND. FNSENDCMD is never called here, so moving the fader on its
-                // own sends nothing to the device.
                 MakeString( CMDTOSEND, "s output audio vol {0}!", Functions.ItoA( (int)VOLLVLFADER.UshortValue ) ); //generate the dynamic part of the command
+                __context__.SourceCodeLine = 1030;
+                FNSENDCMD( __context__ ); //send command when the fader moves
             }
             catch ( Exception e ) { ObjectCatchHandler( e ); }
             finally { ObjectFinallyHandler( __SignalEventArg__ ); }
