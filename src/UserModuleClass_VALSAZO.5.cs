@@ -144,23 +144,29 @@ namespace UserModule_VALSAZO
                 iRSigInd = (ushort) ( Functions.GetLastModifiedArrayIndex( args ) ) ; 
                 __context__.SourceCodeLine = 1324;
                 // The command asks for the opposite of the state recorded for this window, so the
-                // button acts as a toggle. CURBORDERSTAT is not changed here, so two quick presses
-                // before the state is updated both send the same value.
+                // button acts as a toggle. The state sent is recorded in CURBORDERSTAT and shown on
+                // BORDERONOFFFB for that window.
                 if ( Functions.TestForTrue  ( ( CURBORDERSTAT[ iRSigInd ])  ) ) 
                     {
                     __context__.SourceCodeLine = 1326;
                     // The window number is the 1-based index of the pressed input, for example
                     // input 2 with border on gives "s window 2 border 0!".
                     MakeString ( CMDTOSEND , "s window {0} border {1}!", Functions.ItoA( (int)( iRSigInd ) ) , Functions.ItoA( (int)( 0 ) ) ) ; 
+                    __context__.SourceCodeLine = 1327;
+                    (CURBORDERSTAT[ iRSigInd ]) = (ushort) ( 0 ) ; 
                     }
                 
                 else 
                     {
                     __context__.SourceCodeLine = 1330;
                     MakeString ( CMDTOSEND , "s window {0} border {1}!", Functions.ItoA( (int)( iRSigInd ) ) , Functions.ItoA( (int)( 1 ) ) ) ; 
+                    __context__.SourceCodeLine = 1331;
+                    (CURBORDERSTAT[ iRSigInd ]) = (ushort) ( 1 ) ; 
                     }
                 
                 __context__.SourceCodeLine = 1332;
+                (BORDERONOFFFB[ iRSigInd ].Value) = (ushort) ( CURBORDERSTAT[ iRSigInd ] ) ; 
+                __context__.SourceCodeLine = 1333;
                 FNSENDCMD (  __context__  ) ; 
                 
                 
@@ -399,9 +405,11 @@ private object SERRX__DOLLAR___OnChange_26 ( Object __EventInfo__ )
         SplusExecutionContext __context__ = SplusThreadStartCode(args);
         __context__.SourceCodeLine = 1427;
         // Serial replies go to the parser unchanged. Unlike the socket path, no marker is searched
-        // for and no leading characters are trimmed.
+        // for and no leading characters are trimmed. The buffer is emptied once it is copied.
         RX__DOLLAR__  .UpdateValue ( SERRX__DOLLAR__  ) ; 
         __context__.SourceCodeLine = 1428;
+        Functions.ClearBuffer ( SERRX__DOLLAR__ ) ; 
+        __context__.SourceCodeLine = 1429;
         FNPARSE (  __context__  ) ; 
         
         
