@@ -482,8 +482,9 @@ namespace UserModule_VALSAZO
         }
         
     /// <summary>
-    /// Keeps each group showing a single choice. CURHDCPMODE must be 1 to 3, CURVKACOLORMODE 1 to 2
-    /// and CURVIDEOMODE 1 to 2. All three groups are cleared before any is set.
+    /// Keeps each group showing a single choice. CURHDCPMODE is 1 to 3, CURVKACOLORMODE 1 to 2
+    /// and CURVIDEOMODE 1 to 2, or 0 until the device has reported that group, which then stays
+    /// dark. All three groups are cleared before any is set.
     /// </summary>
     private void FNUPDATEVIDEOPARAMETERS (SplusExecutionContext __context__) 
     { 
@@ -503,11 +504,14 @@ namespace UserModule_VALSAZO
         __context__.SourceCodeLine = 565;
         SELVIDEOMODEFB [ 2] .Value = (ushort) ( 0 ) ; 
         __context__.SourceCodeLine = 566;
-        SELHDCPMODEFB [ (int)( CURHDCPMODE )] .Value = (ushort) ( 1 ) ; 
+        if ( Functions.TestForTrue  ( ( CURHDCPMODE )  ) ) 
+            SELHDCPMODEFB [ (int)( CURHDCPMODE )] .Value = (ushort) ( 1 ) ; 
         __context__.SourceCodeLine = 567;
-        SELVIDOUTCOLORFB [ (int)( CURVKACOLORMODE )] .Value = (ushort) ( 1 ) ; 
+        if ( Functions.TestForTrue  ( ( CURVKACOLORMODE )  ) ) 
+            SELVIDOUTCOLORFB [ (int)( CURVKACOLORMODE )] .Value = (ushort) ( 1 ) ; 
         __context__.SourceCodeLine = 568;
-        SELVIDEOMODEFB [ (int)( CURVIDEOMODE )] .Value = (ushort) ( 1 ) ; 
+        if ( Functions.TestForTrue  ( ( CURVIDEOMODE )  ) ) 
+            SELVIDEOMODEFB [ (int)( CURVIDEOMODE )] .Value = (ushort) ( 1 ) ; 
         
         }
         
