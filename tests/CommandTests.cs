@@ -45,14 +45,14 @@ namespace Tests
         }
 
         [Theory]
-        [InlineData( "SINGLECONFIG[1]", "s auto switch 1!", "auto switch on", "s auto switch 0!" )]
-        [InlineData( "VOLMUTE", "s output audio mute 1!", "output audio mute: on", "s output audio mute 0!" )]
-        public void ToggleFollowsTheDevicesReply( string input, string first, string reply, string second )
+        [InlineData( "SINGLECONFIG[1]", "s auto switch 1!", "auto switch on", "SINGLECONFIGFB[1]", "s auto switch 0!" )]
+        [InlineData( "VOLMUTE", "s output audio mute 1!", "output audio mute: on", "VOLMUTEFB", "s output audio mute 0!" )]
+        public void ToggleFollowsTheDevicesReply( string input, string first, string reply, string feedback, string second )
         {
             Rig rig = Rig.Serial();
             rig.SendsAfterPulse( input, first );
             rig.Reply( reply );
-            Rig.WaitUntil( () => rig.On( input.Replace( "VOLMUTE", "VOLMUTEFB" ).Replace( "CONFIG", "CONFIGFB" ) ), reply );
+            Rig.WaitUntil( () => rig.On( feedback ), reply );
             rig.SendsAfterPulse( input, second );
         }
 

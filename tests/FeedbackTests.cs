@@ -62,7 +62,7 @@ namespace Tests
         {
             Rig rig = Rig.Serial();
             rig.Reply( "PBP" );
-            Rig.WaitUntil( () => rig.On( "LAYOUTFB[3]" ), "PBP layout" );
+            Rig.WaitUntil( () => rig.On( "LAYOUTFB[3]" ) && rig.On( "HIDESHOW[7]" ), "PBP layout" );
             Assert.Equal( new[] { 3, 6, 7 }, Enumerable.Range( 1, 10 ).Where( i => rig.On( "HIDESHOW[" + i + "]" ) ) );
 
             rig.Run( "pulse DISABLE_HIDE_SHOW" );
