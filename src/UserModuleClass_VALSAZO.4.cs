@@ -64,7 +64,7 @@ namespace UserModule_VALSAZO
                 __context__.SourceCodeLine = 1036;
                 VOLUPFB.Value = 1;  //turns on fb upvolume buttons
                 __context__.SourceCodeLine = 1037;
-                // This loop needs the Delay inside the branch to give up the processor so the
+                // This loop needs the Delay on every pass to give up the processor so the
                 // release event can run and clear VOLMOVE.
                 while ( Functions.TestForTrue( VOLMOVE ) )
                 {
@@ -78,13 +78,11 @@ namespace UserModule_VALSAZO
                         MakeString( CMDTOSEND, "s output audio vol {0}!", Functions.ItoA( (int)VOLLVL ) ); //generate the dynamic part of the command
                         __context__.SourceCodeLine = 1043;
                         FNSENDCMD( __context__ );  //Send command to add or subtract one from volume
-                        __context__.SourceCodeLine = 1044;
-                        // Delay counts in hundredths of a second, so 25 paces the ramp at one
-                        // command every quarter second.
-                        Functions.Delay( 25 );
-                        __context__.SourceCodeLine = 1045;
-                        VOLLVL++;
                     }
+                    __context__.SourceCodeLine = 1044;
+                    // Delay counts in hundredths of a second, so 25 paces the ramp at one
+                    // command every quarter second.
+                    Functions.Delay( 25 );
                     __context__.SourceCodeLine = 1037;
                 }
             }
@@ -144,19 +142,17 @@ namespace UserModule_VALSAZO
                         MakeString( CMDTOSEND, "s output audio vol {0}!", Functions.ItoA( (int)VOLLVL ) ); //generate the dynamic part of the command
                         __context__.SourceCodeLine = 1065;
                         FNSENDCMD( __context__ );  //Send command to add or subtract one from volume
-                        __context__.SourceCodeLine = 1066;
-                        // This pause gives the release handler a chance to run between steps, one
-                        // step each quarter second.
-                        Functions.Delay( 25 );
-                        __context__.SourceCodeLine = 1067;
-                        VOLLVL--;
                     }
+                    __context__.SourceCodeLine = 1066;
+                    // This pause gives the release handler a chance to run between steps, one
+                    // step each quarter second.
+                    Functions.Delay( 25 );
                     __context__.SourceCodeLine = 1059;
                 }
 
                 __context__.SourceCodeLine = 1070;
-                // Runs after release, so the device gets the level VOLLVL holds at that moment,
-                // even if it differs from the last value sent inside the loop.
+                // Runs after release, so the device gets the level VOLLVL holds at that moment
+                // once more.
                 MakeString( CMDTOSEND, "s output audio vol {0}!", Functions.ItoA( (int)VOLLVL ) ); //generate the dynamic part of the command
                 __context__.SourceCodeLine = 1071;
                 FNSENDCMD( __context__ ); //send command when button pressed

@@ -26,8 +26,8 @@ namespace UserModule_VALSAZO
             CURBORDERCOLOUR  = new ushort[ 5 ];
             CURBORDERSTAT  = new ushort[ 5 ];
             // The capacity is the most characters the string can hold, so anything built into
-            // TEMPVOL is limited to 2 characters.
-            TEMPVOL  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 2, this );
+            // TEMPVOL is limited to 3 characters.
+            TEMPVOL  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 3, this );
             // The destination and endpoint-type strings hold at most 5 characters each. A longer
             // value set elsewhere will not fit.
             STRNVDESTINATION  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 5, this );

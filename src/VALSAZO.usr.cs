@@ -105,8 +105,6 @@ namespace UserModule_VALSAZO
                         { 
                         __context__.SourceCodeLine = 617;
                         PIPLOCATION  = (ushort) ( 2 ) ; 
-                        __context__.SourceCodeLine = 618;
-                        PIPLOCATION  = (ushort) ( 1 ) ; 
                         __context__.SourceCodeLine = 619;
                         PIPCONFIGFB [ 1] . Value = (ushort) ( 0 ) ; 
                         __context__.SourceCodeLine = 620;
@@ -122,8 +120,6 @@ namespace UserModule_VALSAZO
                         { 
                         __context__.SourceCodeLine = 626;
                         PIPLOCATION  = (ushort) ( 3 ) ; 
-                        __context__.SourceCodeLine = 627;
-                        PIPLOCATION  = (ushort) ( 1 ) ; 
                         __context__.SourceCodeLine = 628;
                         PIPCONFIGFB [ 1] . Value = (ushort) ( 0 ) ; 
                         __context__.SourceCodeLine = 629;
@@ -139,8 +135,6 @@ namespace UserModule_VALSAZO
                         { 
                         __context__.SourceCodeLine = 635;
                         PIPLOCATION  = (ushort) ( 4 ) ; 
-                        __context__.SourceCodeLine = 636;
-                        PIPLOCATION  = (ushort) ( 1 ) ; 
                         __context__.SourceCodeLine = 637;
                         PIPCONFIGFB [ 1] . Value = (ushort) ( 0 ) ; 
                         __context__.SourceCodeLine = 638;
@@ -506,15 +500,14 @@ namespace UserModule_VALSAZO
                         } 
                     
                     __context__.SourceCodeLine = 820;
-                    // The prefix is 21 characters, so the level starts at column 22. Two
-                    // characters are taken, and Atoi reads the leading digits. "…: 45" gives 45,
-                    // and "…: 7" gives "7" plus CR, which reads as 7. A three-digit level is cut
-                    // to its first two digits: 100 reads as 10.
+                    // The prefix is 21 characters, so the level starts at column 22. Three
+                    // characters are taken, and Atoi reads the leading digits. "…: 100" gives 100,
+                    // and "…: 7" gives "7" plus CR and LF, which reads as 7.
                     if ( Functions.TestForTrue  ( ( Functions.Find( "output audio volume: " , TEMPSTRING__DOLLAR__ ))  ) ) 
                         { 
                         __context__.SourceCodeLine = 822;
                         // TEMPVOL is also printed to the console after the level feedback is set.
-                        TEMPVOL  .UpdateValue ( Functions.Mid ( TEMPSTRING__DOLLAR__ , (int)( 22 ) , (int)( 2 ) )  ) ; 
+                        TEMPVOL  .UpdateValue ( Functions.Mid ( TEMPSTRING__DOLLAR__ , (int)( 22 ) , (int)( 3 ) )  ) ; 
                         __context__.SourceCodeLine = 823;
                         VOLLVLFB  .Value = (ushort) ( Functions.Atoi( TEMPVOL ) ) ; 
                         __context__.SourceCodeLine = 824;

@@ -65,18 +65,18 @@ namespace Tests
             rig.Run( "release VOLUP" );
             Rig.WaitUntil( () => rig.Value( "VOLUPFB" ) == "0", "VOLUPFB low on release" );
             int[] up = Levels( rig.Sent() );
-            Assert.Equal( 36, up[0] );
-            Assert.True( up.Zip( up.Skip( 1 ), ( a, b ) => b > a ).All( x => x ), string.Join( ",", up ) );
+            Assert.Equal( Enumerable.Range( 36, up.Length ), up );
             Assert.False( Rig.Within( () => Levels( rig.Sent() ).Length > up.Length + 1, 1 ), "the ramp went on after release" );
 
             int mark = rig.Mark;
             rig.Run( "press VOLDOWN" );
-            Rig.WaitUntil( () => rig.On( "VOLDOWNFB" ) && rig.Sent( mark ).Any(), "a step down while held" );
+            Rig.WaitUntil( () => rig.On( "VOLDOWNFB" ) && rig.Sent( mark ).Count >= 2, "two steps down while held" );
             rig.Run( "release VOLDOWN" );
             Rig.WaitUntil( () => rig.Since( mark ).SkipWhile( e => e.Key != "VOLDOWNFB" || e.Value != "0" ).Any( e => e.Key == "SERTX$" ),
                 "the level sent once more after VOLDOWN's release" );
             int[] down = Levels( rig.Sent( mark ) );
-            Assert.True( down.Last() < down.First(), string.Join( ",", down ) );
+            Assert.Equal( Enumerable.Range( 0, down.Length - 1 ).Select( i => up.Last() - 1 - i ), down.SkipLast( 1 ) );
+            Assert.Equal( down[^2], down[^1] );
         }
 
         static int[] Levels( System.Collections.Generic.List<string> sent )

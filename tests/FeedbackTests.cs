@@ -26,6 +26,7 @@ namespace Tests
             new[] { "output audio: follow window 1 selected source", "SRCAUDIOFB[5]", "SRCAUDIOFB[4]=0" },
             new[] { "output audio mute: on", "VOLMUTEFB" },
             new[] { "output audio volume: 45", "VOLLVLFB=45" },
+            new[] { "output audio volume: 100", "VOLLVLFB=100" },
             new[] { "usb in win 3", "SRCUSBFB[3]" },
             new[] { "input EDID:1360x768, Stereo Audio 2.0", "SELINPUTEDIDFB[14]" },
             new[] { "out resolution: 1920x1200p60RB", "SELOUTPUTRESOLUTIONFB[7]" },
