@@ -68,25 +68,24 @@ namespace UserModule_VALSAZO
             }
             
             // Single digital inputs take indexes 0 to 5. Input arrays continue from 6 with no
-            // gaps: layouts 6 to 10, single 11, PIP 12 to 18, PBP 19 to 22, and further arrays
-            // from named base constants.
-            DISABLE_BTN_TXT = new Crestron.Logos.SplusObjects.DigitalInput( 0, this );
-            m_DigitalInputList.Add( 0, DISABLE_BTN_TXT );
+            // gaps: layouts 6 to 10, single 11, PIP 12 to 18, PBP 19 to 22, and so on.
+            DISABLE_BTN_TXT = new Crestron.Logos.SplusObjects.DigitalInput( DISABLE_BTN_TXT__DigitalInput__, this );
+            m_DigitalInputList.Add( DISABLE_BTN_TXT__DigitalInput__, DISABLE_BTN_TXT );
             
-            INIT_BTN_TXT = new Crestron.Logos.SplusObjects.DigitalInput( 1, this );
-            m_DigitalInputList.Add( 1, INIT_BTN_TXT );
+            INIT_BTN_TXT = new Crestron.Logos.SplusObjects.DigitalInput( INIT_BTN_TXT__DigitalInput__, this );
+            m_DigitalInputList.Add( INIT_BTN_TXT__DigitalInput__, INIT_BTN_TXT );
             
-            VOLUP = new Crestron.Logos.SplusObjects.DigitalInput( 2, this );
-            m_DigitalInputList.Add( 2, VOLUP );
+            VOLUP = new Crestron.Logos.SplusObjects.DigitalInput( VOLUP__DigitalInput__, this );
+            m_DigitalInputList.Add( VOLUP__DigitalInput__, VOLUP );
             
-            VOLDOWN = new Crestron.Logos.SplusObjects.DigitalInput( 3, this );
-            m_DigitalInputList.Add( 3, VOLDOWN );
+            VOLDOWN = new Crestron.Logos.SplusObjects.DigitalInput( VOLDOWN__DigitalInput__, this );
+            m_DigitalInputList.Add( VOLDOWN__DigitalInput__, VOLDOWN );
             
-            VOLMUTE = new Crestron.Logos.SplusObjects.DigitalInput( 4, this );
-            m_DigitalInputList.Add( 4, VOLMUTE );
+            VOLMUTE = new Crestron.Logos.SplusObjects.DigitalInput( VOLMUTE__DigitalInput__, this );
+            m_DigitalInputList.Add( VOLMUTE__DigitalInput__, VOLMUTE );
             
-            DISABLE_HIDE_SHOW = new Crestron.Logos.SplusObjects.DigitalInput( 5, this );
-            m_DigitalInputList.Add( 5, DISABLE_HIDE_SHOW );
+            DISABLE_HIDE_SHOW = new Crestron.Logos.SplusObjects.DigitalInput( DISABLE_HIDE_SHOW__DigitalInput__, this );
+            m_DigitalInputList.Add( DISABLE_HIDE_SHOW__DigitalInput__, DISABLE_HIDE_SHOW );
             
             // Signal arrays are one-based, so element i+1 is created for loop index i. The second
             // constructor argument is the array's first signal index, which every element shares.
@@ -96,35 +95,34 @@ namespace UserModule_VALSAZO
                 // Five layout inputs map to signals 6 to 10. A push on any of them goes to the
                 // single LAYOUT_OnPush_7 handler, which can tell them apart by their shared base
                 // of 6.
-                LAYOUT[i+1] = new Crestron.Logos.SplusObjects.DigitalInput( 6 + i, 6, this );
-                m_DigitalInputList.Add( 6 + i, LAYOUT[i+1] );
+                LAYOUT[i+1] = new Crestron.Logos.SplusObjects.DigitalInput( LAYOUT__DigitalInput__ + i, LAYOUT__DigitalInput__, this );
+                m_DigitalInputList.Add( LAYOUT__DigitalInput__ + i, LAYOUT[i+1] );
             }
             
             SINGLECONFIG = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalInput>( 1, this );
             for( uint i = 0; i < 1; i++ )
             {
-                SINGLECONFIG[i+1] = new Crestron.Logos.SplusObjects.DigitalInput( 11 + i, 11, this );
-                m_DigitalInputList.Add( 11 + i, SINGLECONFIG[i+1] );
+                SINGLECONFIG[i+1] = new Crestron.Logos.SplusObjects.DigitalInput( SINGLECONFIG__DigitalInput__ + i, SINGLECONFIG__DigitalInput__, this );
+                m_DigitalInputList.Add( SINGLECONFIG__DigitalInput__ + i, SINGLECONFIG[i+1] );
             }
             
             PIPCONFIG = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalInput>( 7, this );
             for( uint i = 0; i < 7; i++ )
             {
-                PIPCONFIG[i+1] = new Crestron.Logos.SplusObjects.DigitalInput( 12 + i, 12, this );
-                m_DigitalInputList.Add( 12 + i, PIPCONFIG[i+1] );
+                PIPCONFIG[i+1] = new Crestron.Logos.SplusObjects.DigitalInput( PIPCONFIG__DigitalInput__ + i, PIPCONFIG__DigitalInput__, this );
+                m_DigitalInputList.Add( PIPCONFIG__DigitalInput__ + i, PIPCONFIG[i+1] );
             }
             
             PBPCONFIG = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalInput>( 4, this );
             for( uint i = 0; i < 4; i++ )
             {
-                PBPCONFIG[i+1] = new Crestron.Logos.SplusObjects.DigitalInput( 19 + i, 19, this );
-                m_DigitalInputList.Add( 19 + i, PBPCONFIG[i+1] );
+                PBPCONFIG[i+1] = new Crestron.Logos.SplusObjects.DigitalInput( PBPCONFIG__DigitalInput__ + i, PBPCONFIG__DigitalInput__, this );
+                m_DigitalInputList.Add( PBPCONFIG__DigitalInput__ + i, PBPCONFIG[i+1] );
             }
             
             TRIPLECONFIG = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalInput>( 4, this );
             for( uint i = 0; i < 4; i++ )
             {
-                // From here on, array bases come from named constants rather than literal numbers.
                 // Each base must leave room for the array size so ranges do not overlap within the
                 // digital input list.
                 TRIPLECONFIG[i+1] = new Crestron.Logos.SplusObjects.DigitalInput( TRIPLECONFIG__DigitalInput__ + i, TRIPLECONFIG__DigitalInput__, this );
@@ -138,11 +136,11 @@ namespace UserModule_VALSAZO
                 m_DigitalInputList.Add( QUADCONFIG__DigitalInput__ + i, QUADCONFIG[i+1] );
             }
             
-            // The window-source inputs, their feedback outputs and their label outputs are all
-            // sized by NETVIO_ENDPOINT_CHANNEL__Parameter__. They must keep matching lengths so
+            // The window-source inputs, their feedback outputs and their label outputs all hold
+            // 16 signals, four sources by four windows. They must keep matching lengths so
             // that the button, feedback and label at the same position refer to the same window.
-            VIDSRCWINDOW = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalInput>( NETVIO_ENDPOINT_CHANNEL__Parameter__, this );
-            for( uint i = 0; i < NETVIO_ENDPOINT_CHANNEL__Parameter__; i++ )
+            VIDSRCWINDOW = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalInput>( 16, this );
+            for( uint i = 0; i < 16; i++ )
             {
                 VIDSRCWINDOW[i+1] = new Crestron.Logos.SplusObjects.DigitalInput( VIDSRCWINDOW__DigitalInput__ + i, VIDSRCWINDOW__DigitalInput__, this );
                 m_DigitalInputList.Add( VIDSRCWINDOW__DigitalInput__ + i, VIDSRCWINDOW[i+1] );
@@ -199,13 +197,13 @@ namespace UserModule_VALSAZO
                 m_DigitalInputList.Add( SELVIDEOMODE__DigitalInput__ + i, SELVIDEOMODE[i+1] );
             }
             
-            // Border on/off inputs take literal signals 91 to 94. This range is only checked
+            // Border on/off inputs take signals 91 to 94. This range is only checked
             // against other digital inputs, since outputs are kept in a separate list.
             BORDERONOFF = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalInput>( 4, this );
             for( uint i = 0; i < 4; i++ )
             {
-                BORDERONOFF[i+1] = new Crestron.Logos.SplusObjects.DigitalInput( 91 + i, 91, this );
-                m_DigitalInputList.Add( 91 + i, BORDERONOFF[i+1] );
+                BORDERONOFF[i+1] = new Crestron.Logos.SplusObjects.DigitalInput( BORDERONOFF__DigitalInput__ + i, BORDERONOFF__DigitalInput__, this );
+                m_DigitalInputList.Add( BORDERONOFF__DigitalInput__ + i, BORDERONOFF[i+1] );
             }
             
             SELBORDEREDIT = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalInput>( 4, this );
@@ -224,29 +222,29 @@ namespace UserModule_VALSAZO
             
             // Digital outputs have their own index space starting at 0. Volume feedback takes 0 to
             // 2, hide/show takes 3 to 12, and layout feedback starts at 13.
-            VOLUPFB = new Crestron.Logos.SplusObjects.DigitalOutput( 0, this );
-            m_DigitalOutputList.Add( 0, VOLUPFB );
+            VOLUPFB = new Crestron.Logos.SplusObjects.DigitalOutput( VOLUPFB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( VOLUPFB__DigitalOutput__, VOLUPFB );
             
-            VOLDOWNFB = new Crestron.Logos.SplusObjects.DigitalOutput( 1, this );
-            m_DigitalOutputList.Add( 1, VOLDOWNFB );
+            VOLDOWNFB = new Crestron.Logos.SplusObjects.DigitalOutput( VOLDOWNFB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( VOLDOWNFB__DigitalOutput__, VOLDOWNFB );
             
-            VOLMUTEFB = new Crestron.Logos.SplusObjects.DigitalOutput( 2, this );
-            m_DigitalOutputList.Add( 2, VOLMUTEFB );
+            VOLMUTEFB = new Crestron.Logos.SplusObjects.DigitalOutput( VOLMUTEFB__DigitalOutput__, this );
+            m_DigitalOutputList.Add( VOLMUTEFB__DigitalOutput__, VOLMUTEFB );
             
             // The ten hide/show outputs have no matching input array. Their count is separate from
             // any selection list above.
             HIDESHOW = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalOutput>( 10, this );
             for( uint i = 0; i < 10; i++ )
             {
-                HIDESHOW[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( 3 + i, this );
-                m_DigitalOutputList.Add( 3 + i, HIDESHOW[i+1] );
+                HIDESHOW[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( HIDESHOW__DigitalOutput__ + i, this );
+                m_DigitalOutputList.Add( HIDESHOW__DigitalOutput__ + i, HIDESHOW[i+1] );
             }
             
             LAYOUTFB = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalOutput>( 5, this );
             for( uint i = 0; i < 5; i++ )
             {
-                LAYOUTFB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( 13 + i, this );
-                m_DigitalOutputList.Add( 13 + i, LAYOUTFB[i+1] );
+                LAYOUTFB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( LAYOUTFB__DigitalOutput__ + i, this );
+                m_DigitalOutputList.Add( LAYOUTFB__DigitalOutput__ + i, LAYOUTFB[i+1] );
             }
             
             // Each feedback array mirrors the input array of the same name in size. For example,
@@ -255,29 +253,29 @@ namespace UserModule_VALSAZO
             SINGLECONFIGFB = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalOutput>( 1, this );
             for( uint i = 0; i < 1; i++ )
             {
-                SINGLECONFIGFB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( 18 + i, this );
-                m_DigitalOutputList.Add( 18 + i, SINGLECONFIGFB[i+1] );
+                SINGLECONFIGFB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( SINGLECONFIGFB__DigitalOutput__ + i, this );
+                m_DigitalOutputList.Add( SINGLECONFIGFB__DigitalOutput__ + i, SINGLECONFIGFB[i+1] );
             }
             
             PIPCONFIGFB = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalOutput>( 7, this );
             for( uint i = 0; i < 7; i++ )
             {
-                PIPCONFIGFB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( 19 + i, this );
-                m_DigitalOutputList.Add( 19 + i, PIPCONFIGFB[i+1] );
+                PIPCONFIGFB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( PIPCONFIGFB__DigitalOutput__ + i, this );
+                m_DigitalOutputList.Add( PIPCONFIGFB__DigitalOutput__ + i, PIPCONFIGFB[i+1] );
             }
             
             PBPCONFIGFB = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalOutput>( 4, this );
             for( uint i = 0; i < 4; i++ )
             {
-                PBPCONFIGFB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( 26 + i, this );
-                m_DigitalOutputList.Add( 26 + i, PBPCONFIGFB[i+1] );
+                PBPCONFIGFB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( PBPCONFIGFB__DigitalOutput__ + i, this );
+                m_DigitalOutputList.Add( PBPCONFIGFB__DigitalOutput__ + i, PBPCONFIGFB[i+1] );
             }
             
             TRIPLECONFIGFB = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalOutput>( 4, this );
             for( uint i = 0; i < 4; i++ )
             {
-                TRIPLECONFIGFB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( 30 + i, this );
-                m_DigitalOutputList.Add( 30 + i, TRIPLECONFIGFB[i+1] );
+                TRIPLECONFIGFB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( TRIPLECONFIGFB__DigitalOutput__ + i, this );
+                m_DigitalOutputList.Add( TRIPLECONFIGFB__DigitalOutput__ + i, TRIPLECONFIGFB[i+1] );
             }
             
             QUADCONFIGFB = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalOutput>( 4, this );
@@ -287,8 +285,8 @@ namespace UserModule_VALSAZO
                 m_DigitalOutputList.Add( QUADCONFIGFB__DigitalOutput__ + i, QUADCONFIGFB[i+1] );
             }
             
-            VIDSRCWINDOWFB = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalOutput>( NETVIO_ENDPOINT_CHANNEL__Parameter__, this );
-            for( uint i = 0; i < NETVIO_ENDPOINT_CHANNEL__Parameter__; i++ )
+            VIDSRCWINDOWFB = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalOutput>( 16, this );
+            for( uint i = 0; i < 16; i++ )
             {
                 VIDSRCWINDOWFB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( VIDSRCWINDOWFB__DigitalOutput__ + i, this );
                 m_DigitalOutputList.Add( VIDSRCWINDOWFB__DigitalOutput__ + i, VIDSRCWINDOWFB[i+1] );
@@ -327,17 +325,17 @@ namespace UserModule_VALSAZO
             SELHDCPMODEFB = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalOutput>( 3, this );
             for( uint i = 0; i < 3; i++ )
             {
-                // HDCP feedback uses literal 91 to 93 and colour feedback uses 94 to 95. These sit
-                // between named-base arrays and must stay clear of them in the output list.
-                SELHDCPMODEFB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( 91 + i, this );
-                m_DigitalOutputList.Add( 91 + i, SELHDCPMODEFB[i+1] );
+                // HDCP feedback uses 91 to 93 and colour feedback uses 94 to 95. These sit
+                // between other arrays and must stay clear of them in the output list.
+                SELHDCPMODEFB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( SELHDCPMODEFB__DigitalOutput__ + i, this );
+                m_DigitalOutputList.Add( SELHDCPMODEFB__DigitalOutput__ + i, SELHDCPMODEFB[i+1] );
             }
             
             SELVIDOUTCOLORFB = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalOutput>( 2, this );
             for( uint i = 0; i < 2; i++ )
             {
-                SELVIDOUTCOLORFB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( 94 + i, this );
-                m_DigitalOutputList.Add( 94 + i, SELVIDOUTCOLORFB[i+1] );
+                SELVIDOUTCOLORFB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( SELVIDOUTCOLORFB__DigitalOutput__ + i, this );
+                m_DigitalOutputList.Add( SELVIDOUTCOLORFB__DigitalOutput__ + i, SELVIDOUTCOLORFB[i+1] );
             }
             
             SELVIDEOMODEFB = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalOutput>( 2, this );
@@ -350,8 +348,8 @@ namespace UserModule_VALSAZO
             BORDERONOFFFB = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalOutput>( 4, this );
             for( uint i = 0; i < 4; i++ )
             {
-                BORDERONOFFFB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( 98 + i, this );
-                m_DigitalOutputList.Add( 98 + i, BORDERONOFFFB[i+1] );
+                BORDERONOFFFB[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( BORDERONOFFFB__DigitalOutput__ + i, this );
+                m_DigitalOutputList.Add( BORDERONOFFFB__DigitalOutput__ + i, BORDERONOFFFB[i+1] );
             }
             
             SELBORDEREDITFB = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.DigitalOutput>( 4, this );
@@ -370,77 +368,77 @@ namespace UserModule_VALSAZO
             
             // There is a single analog fader input and a single analog level output, each at index
             // 0.
-            VOLLVLFADER = new Crestron.Logos.SplusObjects.AnalogInput( 0, this );
-            m_AnalogInputList.Add( 0, VOLLVLFADER );
+            VOLLVLFADER = new Crestron.Logos.SplusObjects.AnalogInput( VOLLVLFADER__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( VOLLVLFADER__AnalogSerialInput__, VOLLVLFADER );
             
-            VOLLVLFB = new Crestron.Logos.SplusObjects.AnalogOutput( 0, this );
-            m_AnalogOutputList.Add( 0, VOLLVLFB );
+            VOLLVLFB = new Crestron.Logos.SplusObjects.AnalogOutput( VOLLVLFB__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( VOLLVLFB__AnalogSerialOutput__, VOLLVLFB );
             
             // String inputs start at index 1. The username and password inputs allow 30 characters
             // to match the stored login strings. The pass-through input allows 100.
-            USERNAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( 1, 30, this );
-            m_StringInputList.Add( 1, USERNAME__DOLLAR__ );
+            USERNAME__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( USERNAME__DOLLAR____AnalogSerialInput__, 30, this );
+            m_StringInputList.Add( USERNAME__DOLLAR____AnalogSerialInput__, USERNAME__DOLLAR__ );
             
-            USERPASSWORD__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( 2, 30, this );
-            m_StringInputList.Add( 2, USERPASSWORD__DOLLAR__ );
+            USERPASSWORD__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( USERPASSWORD__DOLLAR____AnalogSerialInput__, 30, this );
+            m_StringInputList.Add( USERPASSWORD__DOLLAR____AnalogSerialInput__, USERPASSWORD__DOLLAR__ );
             
-            PASSTHRU__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( 3, 100, this );
-            m_StringInputList.Add( 3, PASSTHRU__DOLLAR__ );
+            PASSTHRU__DOLLAR__ = new Crestron.Logos.SplusObjects.StringInput( PASSTHRU__DOLLAR____AnalogSerialInput__, 100, this );
+            m_StringInputList.Add( PASSTHRU__DOLLAR____AnalogSerialInput__, PASSTHRU__DOLLAR__ );
             
             // String outputs also start at 1. SERTX$ is index 1 and the volume labels follow at 2
             // to 4, so label arrays begin at 5.
-            SERTX__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( 1, this );
-            m_StringOutputList.Add( 1, SERTX__DOLLAR__ );
+            SERTX__DOLLAR__ = new Crestron.Logos.SplusObjects.StringOutput( SERTX__DOLLAR____AnalogSerialOutput__, this );
+            m_StringOutputList.Add( SERTX__DOLLAR____AnalogSerialOutput__, SERTX__DOLLAR__ );
             
             // Each of these label arrays holds only one element but is still built as an array, so
             // it is addressed as element 1.
             VOLUPTXT__DOLLAR__ = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.StringOutput>( 1, this );
             for( uint i = 0; i < 1; i++ )
             {
-                VOLUPTXT__DOLLAR__[i+1] = new Crestron.Logos.SplusObjects.StringOutput( 2 + i, this );
-                m_StringOutputList.Add( 2 + i, VOLUPTXT__DOLLAR__[i+1] );
+                VOLUPTXT__DOLLAR__[i+1] = new Crestron.Logos.SplusObjects.StringOutput( VOLUPTXT__DOLLAR____AnalogSerialOutput__ + i, this );
+                m_StringOutputList.Add( VOLUPTXT__DOLLAR____AnalogSerialOutput__ + i, VOLUPTXT__DOLLAR__[i+1] );
             }
             
             VOLDOWNTXT__DOLLAR__ = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.StringOutput>( 1, this );
             for( uint i = 0; i < 1; i++ )
             {
-                VOLDOWNTXT__DOLLAR__[i+1] = new Crestron.Logos.SplusObjects.StringOutput( 3 + i, this );
-                m_StringOutputList.Add( 3 + i, VOLDOWNTXT__DOLLAR__[i+1] );
+                VOLDOWNTXT__DOLLAR__[i+1] = new Crestron.Logos.SplusObjects.StringOutput( VOLDOWNTXT__DOLLAR____AnalogSerialOutput__ + i, this );
+                m_StringOutputList.Add( VOLDOWNTXT__DOLLAR____AnalogSerialOutput__ + i, VOLDOWNTXT__DOLLAR__[i+1] );
             }
             
             VOLMUTETXT__DOLLAR__ = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.StringOutput>( 1, this );
             for( uint i = 0; i < 1; i++ )
             {
-                VOLMUTETXT__DOLLAR__[i+1] = new Crestron.Logos.SplusObjects.StringOutput( 4 + i, this );
-                m_StringOutputList.Add( 4 + i, VOLMUTETXT__DOLLAR__[i+1] );
+                VOLMUTETXT__DOLLAR__[i+1] = new Crestron.Logos.SplusObjects.StringOutput( VOLMUTETXT__DOLLAR____AnalogSerialOutput__ + i, this );
+                m_StringOutputList.Add( VOLMUTETXT__DOLLAR____AnalogSerialOutput__ + i, VOLMUTETXT__DOLLAR__[i+1] );
             }
             
             LAYOUTTXT__DOLLAR__ = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.StringOutput>( 5, this );
             for( uint i = 0; i < 5; i++ )
             {
-                LAYOUTTXT__DOLLAR__[i+1] = new Crestron.Logos.SplusObjects.StringOutput( 5 + i, this );
-                m_StringOutputList.Add( 5 + i, LAYOUTTXT__DOLLAR__[i+1] );
+                LAYOUTTXT__DOLLAR__[i+1] = new Crestron.Logos.SplusObjects.StringOutput( LAYOUTTXT__DOLLAR____AnalogSerialOutput__ + i, this );
+                m_StringOutputList.Add( LAYOUTTXT__DOLLAR____AnalogSerialOutput__ + i, LAYOUTTXT__DOLLAR__[i+1] );
             }
             
             SINGLECONFIGTXT__DOLLAR__ = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.StringOutput>( 1, this );
             for( uint i = 0; i < 1; i++ )
             {
-                SINGLECONFIGTXT__DOLLAR__[i+1] = new Crestron.Logos.SplusObjects.StringOutput( 10 + i, this );
-                m_StringOutputList.Add( 10 + i, SINGLECONFIGTXT__DOLLAR__[i+1] );
+                SINGLECONFIGTXT__DOLLAR__[i+1] = new Crestron.Logos.SplusObjects.StringOutput( SINGLECONFIGTXT__DOLLAR____AnalogSerialOutput__ + i, this );
+                m_StringOutputList.Add( SINGLECONFIGTXT__DOLLAR____AnalogSerialOutput__ + i, SINGLECONFIGTXT__DOLLAR__[i+1] );
             }
             
             PIPCONFIGTXT__DOLLAR__ = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.StringOutput>( 7, this );
             for( uint i = 0; i < 7; i++ )
             {
-                PIPCONFIGTXT__DOLLAR__[i+1] = new Crestron.Logos.SplusObjects.StringOutput( 11 + i, this );
-                m_StringOutputList.Add( 11 + i, PIPCONFIGTXT__DOLLAR__[i+1] );
+                PIPCONFIGTXT__DOLLAR__[i+1] = new Crestron.Logos.SplusObjects.StringOutput( PIPCONFIGTXT__DOLLAR____AnalogSerialOutput__ + i, this );
+                m_StringOutputList.Add( PIPCONFIGTXT__DOLLAR____AnalogSerialOutput__ + i, PIPCONFIGTXT__DOLLAR__[i+1] );
             }
             
             PBPCONFIGTXT__DOLLAR__ = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.StringOutput>( 4, this );
             for( uint i = 0; i < 4; i++ )
             {
-                PBPCONFIGTXT__DOLLAR__[i+1] = new Crestron.Logos.SplusObjects.StringOutput( 18 + i, this );
-                m_StringOutputList.Add( 18 + i, PBPCONFIGTXT__DOLLAR__[i+1] );
+                PBPCONFIGTXT__DOLLAR__[i+1] = new Crestron.Logos.SplusObjects.StringOutput( PBPCONFIGTXT__DOLLAR____AnalogSerialOutput__ + i, this );
+                m_StringOutputList.Add( PBPCONFIGTXT__DOLLAR____AnalogSerialOutput__ + i, PBPCONFIGTXT__DOLLAR__[i+1] );
             }
             
             TRIPLECONFIGTXT__DOLLAR__ = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.StringOutput>( 4, this );
@@ -453,18 +451,17 @@ namespace UserModule_VALSAZO
             QUADCONFIGTXT__DOLLAR__ = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.StringOutput>( 4, this );
             for( uint i = 0; i < 4; i++ )
             {
-                QUADCONFIGTXT__DOLLAR__[i+1] = new Crestron.Logos.SplusObjects.StringOutput( 26 + i, this );
-                m_StringOutputList.Add( 26 + i, QUADCONFIGTXT__DOLLAR__[i+1] );
+                QUADCONFIGTXT__DOLLAR__[i+1] = new Crestron.Logos.SplusObjects.StringOutput( QUADCONFIGTXT__DOLLAR____AnalogSerialOutput__ + i, this );
+                m_StringOutputList.Add( QUADCONFIGTXT__DOLLAR____AnalogSerialOutput__ + i, QUADCONFIGTXT__DOLLAR__[i+1] );
             }
             
-            // The window-source label outputs start at literal 30 while their length comes from a
-            // constant. The following arrays use named bases that must begin after the last window
-            // label.
-            SRCVIDWINDOWTXT__DOLLAR__ = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.StringOutput>( NETVIO_ENDPOINT_CHANNEL__Parameter__, this );
-            for( uint i = 0; i < NETVIO_ENDPOINT_CHANNEL__Parameter__; i++ )
+            // The window-source label outputs take 30 to 45. The following arrays must begin
+            // after the last window label.
+            SRCVIDWINDOWTXT__DOLLAR__ = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.StringOutput>( 16, this );
+            for( uint i = 0; i < 16; i++ )
             {
-                SRCVIDWINDOWTXT__DOLLAR__[i+1] = new Crestron.Logos.SplusObjects.StringOutput( 30 + i, this );
-                m_StringOutputList.Add( 30 + i, SRCVIDWINDOWTXT__DOLLAR__[i+1] );
+                SRCVIDWINDOWTXT__DOLLAR__[i+1] = new Crestron.Logos.SplusObjects.StringOutput( SRCVIDWINDOWTXT__DOLLAR____AnalogSerialOutput__ + i, this );
+                m_StringOutputList.Add( SRCVIDWINDOWTXT__DOLLAR____AnalogSerialOutput__ + i, SRCVIDWINDOWTXT__DOLLAR__[i+1] );
             }
             
             SRCAUDIOTXT__DOLLAR__ = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.StringOutput>( 5, this );
@@ -526,49 +523,45 @@ namespace UserModule_VALSAZO
             SELBORDEREDITTXT__DOLLAR__ = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.StringOutput>( 4, this );
             for( uint i = 0; i < 4; i++ )
             {
-                // Border-edit labels use literal 94 to 97 and border-colour labels use 98 to 106.
-                // These must stay clear of the named-base label arrays before them.
-                SELBORDEREDITTXT__DOLLAR__[i+1] = new Crestron.Logos.SplusObjects.StringOutput( 94 + i, this );
-                m_StringOutputList.Add( 94 + i, SELBORDEREDITTXT__DOLLAR__[i+1] );
+                // Border-edit labels use 94 to 97 and border-colour labels use 98 to 106.
+                // These must stay clear of the label arrays before them.
+                SELBORDEREDITTXT__DOLLAR__[i+1] = new Crestron.Logos.SplusObjects.StringOutput( SELBORDEREDITTXT__DOLLAR____AnalogSerialOutput__ + i, this );
+                m_StringOutputList.Add( SELBORDEREDITTXT__DOLLAR____AnalogSerialOutput__ + i, SELBORDEREDITTXT__DOLLAR__[i+1] );
             }
             
             SELBORDERCOLORTXT__DOLLAR__ = new Crestron.Logos.SplusObjects.InOutArray<Crestron.Logos.SplusObjects.StringOutput>( 9, this );
             for( uint i = 0; i < 9; i++ )
             {
-                SELBORDERCOLORTXT__DOLLAR__[i+1] = new Crestron.Logos.SplusObjects.StringOutput( 98 + i, this );
-                m_StringOutputList.Add( 98 + i, SELBORDERCOLORTXT__DOLLAR__[i+1] );
+                SELBORDERCOLORTXT__DOLLAR__[i+1] = new Crestron.Logos.SplusObjects.StringOutput( SELBORDERCOLORTXT__DOLLAR____AnalogSerialOutput__ + i, this );
+                m_StringOutputList.Add( SELBORDERCOLORTXT__DOLLAR____AnalogSerialOutput__ + i, SELBORDERCOLORTXT__DOLLAR__[i+1] );
             }
             
             // SERRX$ is a buffer input at string index 4, after the three plain string inputs, and
             // holds up to 500 characters. Unlike a plain string input, it gathers incoming data
             // until the module reads it out.
-            SERRX__DOLLAR__ = new Crestron.Logos.SplusObjects.BufferInput( 4, 500, this );
-            m_StringInputList.Add( 4, SERRX__DOLLAR__ );
+            SERRX__DOLLAR__ = new Crestron.Logos.SplusObjects.BufferInput( SERRX__DOLLAR____AnalogSerialInput__, 500, this );
+            m_StringInputList.Add( SERRX__DOLLAR____AnalogSerialInput__, SERRX__DOLLAR__ );
             
             // Parameters use their own numbering from 10. The connection mode, address and port
-            // are 10 to 12, the login details follow at 13, and the rest use named constants.
-            CONTROL_CONNECTION = new Crestron.Logos.SplusObjects.UShortParameter( 10, this );
-            m_ParameterList.Add( 10, CONTROL_CONNECTION );
+            // are 10 to 12, and the login details follow at 13.
+            CONTROL_CONNECTION = new Crestron.Logos.SplusObjects.UShortParameter( CONTROL_CONNECTION__Parameter__, this );
+            m_ParameterList.Add( CONTROL_CONNECTION__Parameter__, CONTROL_CONNECTION );
             
-            IPPORT = new Crestron.Logos.SplusObjects.UShortParameter( 12, this );
-            m_ParameterList.Add( 12, IPPORT );
+            IPPORT = new Crestron.Logos.SplusObjects.UShortParameter( IPPORT__Parameter__, this );
+            m_ParameterList.Add( IPPORT__Parameter__, IPPORT );
             
-            IPADDRESS = new Crestron.Logos.SplusObjects.StringParameter( 11, this );
-            m_ParameterList.Add( 11, IPADDRESS );
+            IPADDRESS = new Crestron.Logos.SplusObjects.StringParameter( IPADDRESS__Parameter__, this );
+            m_ParameterList.Add( IPADDRESS__Parameter__, IPADDRESS );
             
-            NETVIO_USERNAME = new Crestron.Logos.SplusObjects.StringParameter( 13, this );
-            m_ParameterList.Add( 13, NETVIO_USERNAME );
+            NETVIO_USERNAME = new Crestron.Logos.SplusObjects.StringParameter( NETVIO_USERNAME__Parameter__, this );
+            m_ParameterList.Add( NETVIO_USERNAME__Parameter__, NETVIO_USERNAME );
             
-            // The password, endpoint type and endpoint channel parameters are numbered by
-            // constants rather than literals.
             NETVIO_PASSWORD = new Crestron.Logos.SplusObjects.StringParameter( NETVIO_PASSWORD__Parameter__, this );
             m_ParameterList.Add( NETVIO_PASSWORD__Parameter__, NETVIO_PASSWORD );
             
             NETVIO_ENDPOINT_TYPE = new Crestron.Logos.SplusObjects.StringParameter( NETVIO_ENDPOINT_TYPE__Parameter__, this );
             m_ParameterList.Add( NETVIO_ENDPOINT_TYPE__Parameter__, NETVIO_ENDPOINT_TYPE );
             
-            // The same constant that numbers this parameter also sets the size of the three window
-            // arrays. Changing it moves the parameter and resizes those arrays together.
             NETVIO_ENDPOINT_CHANNEL = new Crestron.Logos.SplusObjects.StringParameter( NETVIO_ENDPOINT_CHANNEL__Parameter__, this );
             m_ParameterList.Add( NETVIO_ENDPOINT_CHANNEL__Parameter__, NETVIO_ENDPOINT_CHANNEL );
             
@@ -613,10 +606,10 @@ namespace UserModule_VALSAZO
             for( uint i = 0; i < 4; i++ )
                 QUADCONFIG[i+1].OnDigitalPush.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( QUADCONFIG_OnPush_12, false ) );
                 
-            // Handler registration for the window inputs loops over the same constant used to
+            // Handler registration for the window inputs loops over the same count used to
             // create them. If the two counts ever differ, elements are skipped or accessed past
             // the end of the array.
-            for( uint i = 0; i < NETVIO_ENDPOINT_CHANNEL__Parameter__; i++ )
+            for( uint i = 0; i < 16; i++ )
                 VIDSRCWINDOW[i+1].OnDigitalPush.Add( new Crestron.Logos.SplusObjects.InputChangeHandlerWrapper( VIDSRCWINDOW_OnPush_13, false ) );
                 
             for( uint i = 0; i < 5; i++ )
