@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Crestron.Logos.SplusLibrary;
 using Crestron.Logos.SplusObjects;
 using Crestron.SimplSharp;
-using UserModule_VALSAZO;
 
 namespace UserModule_VALSAZO
 {

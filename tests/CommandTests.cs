@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Jobs 3 to 18: panel inputs become device commands, on the serial connection.</summary>
+    /// <summary>Panel inputs become device commands, on the serial connection.</summary>
     public class CommandTests
     {
         [Theory]

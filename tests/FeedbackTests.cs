@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Jobs 19 and 20: the device's reply lines, into SERRX$, become feedback.</summary>
+    /// <summary>The device's reply lines, into SERRX$, become feedback.</summary>
     public class FeedbackTests
     {
         static readonly string[][] Replies =

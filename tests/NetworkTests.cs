@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Jobs 18, 21, 22 and 23: the bridge (connection 1) and direct TCP (connection 3).</summary>
+    /// <summary>The bridge (connection 1) and direct TCP (connection 3).</summary>
     public class NetworkTests
     {
         [Fact]
